@@ -89,4 +89,51 @@ namespace Ixledor.ui.IxledorNOWServiceClient {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Enabled_NoInternet_NoClients = 5,
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="IxledorNOWResult", Namespace="http://schemas.datacontract.org/2004/07/IxledorNOWd")]
+    public partial class IxledorNOWResult : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool Success { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Message { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="IxledorNOWClientData", Namespace="http://schemas.datacontract.org/2004/07/IxledorNOWd")]
+    public partial class IxledorNOWClientData : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string MAC { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Ixledor.ui.IxledorNOWServiceClient.IxledorNOWClientState State { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="IxledorNOWClientState", Namespace="http://schemas.datacontract.org/2004/07/IxledorNOWd")]
+    public enum IxledorNOWClientState : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Connected = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Disconnected = 1,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="IxledorNOWInterfaceData", Namespace="http://schemas.datacontract.org/2004/07/IxledorNOWd")]
+    public partial class IxledorNOWInterfaceData : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Guid { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
 }
