@@ -19,9 +19,9 @@ namespace SysTrayExample
             // 0x000F is WM_PAINT; the border is drawn after the base paint so the default
             // rendering does not cover it.
             if (m.Msg == 0x000F) {
-                Graphics g = CreateGraphics();
-                Pen p = new Pen(Brushes.Black, 2);
-                g.DrawRectangle(p, ClientRectangle);
+                using (Graphics g = CreateGraphics())
+                using (Pen p = new Pen(Brushes.Black, 2))
+                    g.DrawRectangle(p, ClientRectangle);
             }
         }
     }
